@@ -27,7 +27,7 @@ namespace LogViewerModule
         public void Initialize()
         {
             // Register the first time
-            RegionManagerExtensions.RegisterViewWithRegion(RegionManager, "AvalonAnchorableRegion", typeof(LogViewerTool));
+            RegionManager.RegisterViewWithRegion("AvalonAnchorableRegion", typeof(LogViewerTool));
         }
 
         #endregion

@@ -14,7 +14,7 @@ namespace LogViewerModule.DataAccess
         /// Reads the whole file on every call and returns a new list, never null. A missing file is
         /// created empty, which yields an empty list.
         /// </summary>
-        public static System.Collections.Generic.IEnumerable<LogEntry> Read()
+        public static IEnumerable<LogEntry> Read()
         {
             List<LogEntry> entries = new List<LogEntry>();
             DateTime start = new DateTime(1970, 1, 1, 0, 0, 0, 0);
@@ -26,7 +26,7 @@ namespace LogViewerModule.DataAccess
             try
             {
                 // Open for read only and allow shared writes
-                FileStream mystream = new FileStream(@"../../../../Central/TestLog.xml", System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Read, FileShare.ReadWrite);
+                FileStream mystream = new FileStream(@"../../../../Central/TestLog.xml", FileMode.OpenOrCreate, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(mystream);
 
                 // Wrap root element around string, as their isn't one
